@@ -1,0 +1,664 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace JALVIZO.Gymize.Protobuf {
+
+  /// <summary>
+  /// A Tensor message containing flattened n-dimensional arrays of a specified datatype
+  /// </summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGenerated]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public sealed partial class Tensor : pb::IMessage<Tensor>
+      , pb::IBufferMessage
+   {
+    /// <summary>
+    /// Nothing in this class checks that the filled array matches DataType, or that its length
+    /// equals the product of Shape. For example, Shape [2, 3] describes 6 elements.
+    /// </summary>
+    private static readonly pb::MessageParser<Tensor> _parser = new pb::MessageParser<Tensor>(() => new Tensor());
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<Tensor> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      // Index 0 is this message's position in the schema file. Reordering the messages there
+      // changes which descriptor is returned.
+      get { return global::JALVIZO.Gymize.Protobuf.SpaceReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Tensor() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Tensor(Tensor other) : this() {
+      // Repeated fields are copied, so later edits to the clone do not reach the source.
+      shape_ = other.shape_.Clone();
+      dataType_ = other.dataType_;
+      floatArray_ = other.floatArray_.Clone();
+      doubleArray_ = other.doubleArray_.Clone();
+      intArray_ = other.intArray_.Clone();
+      longArray_ = other.longArray_.Clone();
+      unsignedIntArray_ = other.unsignedIntArray_.Clone();
+      unsignedLongArray_ = other.unsignedLongArray_.Clone();
+      boolArray_ = other.boolArray_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public Tensor Clone() {
+      return new Tensor(this);
+    }
+
+    /// <summary>Field number for the "shape" field.</summary>
+    public const int ShapeFieldNumber = 1;
+    /// <summary>
+    /// Shape uses plain int32 varints, so a negative entry would take 10 bytes on the wire.
+    /// </summary>
+    private static readonly pb::FieldCodec<int> _repeated_shape_codec
+        = pb::FieldCodec.ForInt32(10);
+    private readonly pbc::RepeatedField<int> shape_ = new pbc::RepeatedField<int>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<int> Shape {
+      get { return shape_; }
+    }
+
+    /// <summary>Field number for the "dataType" field.</summary>
+    public const int DataTypeFieldNumber = 2;
+    /// <summary>
+    /// Float is the enum's zero value and the proto3 default. It is never written, so "Float" and
+    /// "not set" cannot be told apart on the wire.
+    /// </summary>
+    private global::JALVIZO.Gymize.Protobuf.DataType dataType_ = global::JALVIZO.Gymize.Protobuf.DataType.Float;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::JALVIZO.Gymize.Protobuf.DataType DataType {
+      get { return dataType_; }
+      set {
+        dataType_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "floatArray" field.</summary>
+    public const int FloatArrayFieldNumber = 3;
+    /// <summary>
+    /// Packed floats cost 4 bytes each. Three values take 1 tag byte + 1 length byte + 12 = 14
+    /// bytes.
+    /// </summary>
+    private static readonly pb::FieldCodec<float> _repeated_floatArray_codec
+        = pb::FieldCodec.ForFloat(26);
+    private readonly pbc::RepeatedField<float> floatArray_ = new pbc::RepeatedField<float>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<float> FloatArray {
+      get { return floatArray_; }
+    }
+
+    /// <summary>Field number for the "doubleArray" field.</summary>
+    public const int DoubleArrayFieldNumber = 4;
+    /// <summary>
+    /// Packed doubles cost 8 bytes each.
+    /// </summary>
+    private static readonly pb::FieldCodec<double> _repeated_doubleArray_codec
+        = pb::FieldCodec.ForDouble(34);
+    private readonly pbc::RepeatedField<double> doubleArray_ = new pbc::RepeatedField<double>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<double> DoubleArray {
+      get { return doubleArray_; }
+    }
+
+    /// <summary>Field number for the "intArray" field.</summary>
+    public const int IntArrayFieldNumber = 5;
+    /// <summary>
+    /// SInt32 uses zigzag encoding, so small negatives stay short: -1 is sent as 1, and 1 as 2. The
+    /// peer must read field 5 as sint32, or the values come out wrong.
+    /// </summary>
+    private static readonly pb::FieldCodec<int> _repeated_intArray_codec
+        = pb::FieldCodec.ForSInt32(42);
+    private readonly pbc::RepeatedField<int> intArray_ = new pbc::RepeatedField<int>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<int> IntArray {
+      get { return intArray_; }
+    }
+
+    /// <summary>Field number for the "longArray" field.</summary>
+    public const int LongArrayFieldNumber = 6;
+    /// <summary>
+    /// Zigzag again (sint64), as for field 5.
+    /// </summary>
+    private static readonly pb::FieldCodec<long> _repeated_longArray_codec
+        = pb::FieldCodec.ForSInt64(50);
+    private readonly pbc::RepeatedField<long> longArray_ = new pbc::RepeatedField<long>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<long> LongArray {
+      get { return longArray_; }
+    }
+
+    /// <summary>Field number for the "unsignedIntArray" field.</summary>
+    public const int UnsignedIntArrayFieldNumber = 7;
+    private static readonly pb::FieldCodec<uint> _repeated_unsignedIntArray_codec
+        = pb::FieldCodec.ForUInt32(58);
+    private readonly pbc::RepeatedField<uint> unsignedIntArray_ = new pbc::RepeatedField<uint>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<uint> UnsignedIntArray {
+      get { return unsignedIntArray_; }
+    }
+
+    /// <summary>Field number for the "unsignedLongArray" field.</summary>
+    public const int UnsignedLongArrayFieldNumber = 8;
+    private static readonly pb::FieldCodec<ulong> _repeated_unsignedLongArray_codec
+        = pb::FieldCodec.ForUInt64(66);
+    private readonly pbc::RepeatedField<ulong> unsignedLongArray_ = new pbc::RepeatedField<ulong>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<ulong> UnsignedLongArray {
+      get { return unsignedLongArray_; }
+    }
+
+    /// <summary>Field number for the "boolArray" field.</summary>
+    public const int BoolArrayFieldNumber = 9;
+    private static readonly pb::FieldCodec<bool> _repeated_boolArray_codec
+        = pb::FieldCodec.ForBool(74);
+    private readonly pbc::RepeatedField<bool> boolArray_ = new pbc::RepeatedField<bool>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<bool> BoolArray {
+      get { return boolArray_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      // Anything that is not a Tensor becomes null here and compares unequal.
+      return Equals(other as Tensor);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(Tensor other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      // Repeated fields compare element by element in order. The same values in another order are
+      // unequal.
+      if(!shape_.Equals(other.shape_)) return false;
+      if (DataType != other.DataType) return false;
+      if(!floatArray_.Equals(other.floatArray_)) return false;
+      if(!doubleArray_.Equals(other.doubleArray_)) return false;
+      if(!intArray_.Equals(other.intArray_)) return false;
+      if(!longArray_.Equals(other.longArray_)) return false;
+      if(!unsignedIntArray_.Equals(other.unsignedIntArray_)) return false;
+      if(!unsignedLongArray_.Equals(other.unsignedLongArray_)) return false;
+      if(!boolArray_.Equals(other.boolArray_)) return false;
+      // Unknown fields take part in equality. Two tensors with equal known fields but different
+      // unknown data are unequal.
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= shape_.GetHashCode();
+      // Float adds nothing to the hash, matching WriteTo, which omits it.
+      if (DataType != global::JALVIZO.Gymize.Protobuf.DataType.Float) hash ^= DataType.GetHashCode();
+      hash ^= floatArray_.GetHashCode();
+      hash ^= doubleArray_.GetHashCode();
+      hash ^= intArray_.GetHashCode();
+      hash ^= longArray_.GetHashCode();
+      hash ^= unsignedIntArray_.GetHashCode();
+      hash ^= unsignedLongArray_.GetHashCode();
+      hash ^= boolArray_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      // WriteRawMessage calls back into InternalWriteTo below.
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      shape_.WriteTo(ref output, _repeated_shape_codec);
+      // A Float tensor carries no field 2 at all and reads back as Float.
+      if (DataType != global::JALVIZO.Gymize.Protobuf.DataType.Float) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) DataType);
+      }
+      floatArray_.WriteTo(ref output, _repeated_floatArray_codec);
+      doubleArray_.WriteTo(ref output, _repeated_doubleArray_codec);
+      intArray_.WriteTo(ref output, _repeated_intArray_codec);
+      longArray_.WriteTo(ref output, _repeated_longArray_codec);
+      unsignedIntArray_.WriteTo(ref output, _repeated_unsignedIntArray_codec);
+      unsignedLongArray_.WriteTo(ref output, _repeated_unsignedLongArray_codec);
+      boolArray_.WriteTo(ref output, _repeated_boolArray_codec);
+      // Unknown fields go last, after the known fields in field-number order.
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      size += shape_.CalculateSize(_repeated_shape_codec);
+      if (DataType != global::JALVIZO.Gymize.Protobuf.DataType.Float) {
+        // The 1 is the one-byte tag 16. For example, an enum value of 3 adds 2 bytes in total.
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DataType);
+      }
+      size += floatArray_.CalculateSize(_repeated_floatArray_codec);
+      size += doubleArray_.CalculateSize(_repeated_doubleArray_codec);
+      size += intArray_.CalculateSize(_repeated_intArray_codec);
+      size += longArray_.CalculateSize(_repeated_longArray_codec);
+      size += unsignedIntArray_.CalculateSize(_repeated_unsignedIntArray_codec);
+      size += unsignedLongArray_.CalculateSize(_repeated_unsignedLongArray_codec);
+      size += boolArray_.CalculateSize(_repeated_boolArray_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(Tensor other) {
+      // A null other leaves this message unchanged.
+      if (other == null) {
+        return;
+      }
+      // Repeated fields are appended, not replaced. This Shape [2, 3] merged with other's [4]
+      // becomes [2, 3, 4], and the data arrays concatenate the same way.
+      shape_.Add(other.shape_);
+      // Float is the default, so a Float in other counts as unset. Merging can switch DataType
+      // away from Float but never back to it.
+      if (other.DataType != global::JALVIZO.Gymize.Protobuf.DataType.Float) {
+        DataType = other.DataType;
+      }
+      floatArray_.Add(other.floatArray_);
+      doubleArray_.Add(other.doubleArray_);
+      intArray_.Add(other.intArray_);
+      longArray_.Add(other.longArray_);
+      unsignedIntArray_.Add(other.unsignedIntArray_);
+      unsignedLongArray_.Add(other.unsignedLongArray_);
+      boolArray_.Add(other.boolArray_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      // ReadRawMessage calls back into InternalMergeFrom below. The input is merged into the
+      // current contents, so it does not replace them.
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      // Each tag is (field number << 3) | wire type. ReadTag returns 0 only at the end of this
+      // message's input, which ends the loop.
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          // Unrecognised tags are stored in _unknownFields and written back after the known
+          // fields. Extra data from a newer schema therefore survives a parse and re-serialise.
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          // Both wire forms of each repeated field are accepted. 10 is field 1 packed (wire type
+          // 2); 8 is a single unpacked varint (wire type 0). A sender may use either, and both
+          // append to Shape.
+          case 10:
+          case 8: {
+            shape_.AddEntriesFrom(ref input, _repeated_shape_codec);
+            break;
+          }
+          // A later field 2 overwrites an earlier one. The cast does no range check, so an enum
+          // number unknown to this build is kept as that number.
+          case 16: {
+            DataType = (global::JALVIZO.Gymize.Protobuf.DataType) input.ReadEnum();
+            break;
+          }
+          // 26 is field 3 packed; 29 is one unpacked float sent as fixed32 (wire type 5).
+          case 26:
+          case 29: {
+            floatArray_.AddEntriesFrom(ref input, _repeated_floatArray_codec);
+            break;
+          }
+          // 34 is field 4 packed; 33 is one unpacked double sent as fixed64 (wire type 1).
+          case 34:
+          case 33: {
+            doubleArray_.AddEntriesFrom(ref input, _repeated_doubleArray_codec);
+            break;
+          }
+          // Fields 5 to 9 follow the same pairing: the even tag of each pair ending in 2 is
+          // packed, and the other is a lone varint.
+          case 42:
+          case 40: {
+            intArray_.AddEntriesFrom(ref input, _repeated_intArray_codec);
+            break;
+          }
+          case 50:
+          case 48: {
+            longArray_.AddEntriesFrom(ref input, _repeated_longArray_codec);
+            break;
+          }
+          case 58:
+          case 56: {
+            unsignedIntArray_.AddEntriesFrom(ref input, _repeated_unsignedIntArray_codec);
+            break;
+          }
+          case 66:
+          case 64: {
+            unsignedLongArray_.AddEntriesFrom(ref input, _repeated_unsignedLongArray_codec);
+            break;
+          }
+          case 74:
+          case 72: {
+            boolArray_.AddEntriesFrom(ref input, _repeated_boolArray_codec);
+            break;
+          }
+        }
+      }
+    }
+  }
+
+  /// <summary>
+  /// A GraphSpace message
+  /// </summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.Runtime.CompilerServices.CompilerGenerated]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public sealed partial class GraphSpace : pb::IMessage<GraphSpace>
+      , pb::IBufferMessage
+   {
+    private static readonly pb::MessageParser<GraphSpace> _parser = new pb::MessageParser<GraphSpace>(() => new GraphSpace());
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<GraphSpace> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      // Index 1 is the second message in the schema file.
+      get { return global::JALVIZO.Gymize.Protobuf.SpaceReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GraphSpace() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GraphSpace(GraphSpace other) : this() {
+      // A null nested space stays null. A set one is cloned, not shared, so edits to the copy's
+      // NodeSpace or EdgeSpace object do not touch the source.
+      nodeSpace_ = other.nodeSpace_ != null ? other.nodeSpace_.Clone() : null;
+      edgeSpace_ = other.edgeSpace_ != null ? other.edgeSpace_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public GraphSpace Clone() {
+      return new GraphSpace(this);
+    }
+
+    /// <summary>Field number for the "nodeSpace" field.</summary>
+    public const int NodeSpaceFieldNumber = 1;
+    private global::JALVIZO.Gymize.Protobuf.Space nodeSpace_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::JALVIZO.Gymize.Protobuf.Space NodeSpace {
+      get { return nodeSpace_; }
+      set {
+        nodeSpace_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "edgeSpace" field.</summary>
+    public const int EdgeSpaceFieldNumber = 2;
+    private global::JALVIZO.Gymize.Protobuf.Space edgeSpace_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::JALVIZO.Gymize.Protobuf.Space EdgeSpace {
+      get { return edgeSpace_; }
+      set {
+        edgeSpace_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as GraphSpace);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(GraphSpace other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(NodeSpace, other.NodeSpace)) return false;
+      if (!object.Equals(EdgeSpace, other.EdgeSpace)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      // An unset space adds nothing, so a GraphSpace with neither space set hashes to 1 plus any
+      // unknown fields.
+      if (nodeSpace_ != null) hash ^= NodeSpace.GetHashCode();
+      if (edgeSpace_ != null) hash ^= EdgeSpace.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (nodeSpace_ != null) {
+        // 10 is field 1, length-delimited. WriteMessage writes the nested size before the nested
+        // bytes.
+        output.WriteRawTag(10);
+        output.WriteMessage(NodeSpace);
+      }
+      if (edgeSpace_ != null) {
+        // 18 is field 2, length-delimited.
+        output.WriteRawTag(18);
+        output.WriteMessage(EdgeSpace);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (nodeSpace_ != null) {
+        // The 1 is the one-byte tag. ComputeMessageSize includes the length prefix as well as the
+        // nested message.
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(NodeSpace);
+      }
+      if (edgeSpace_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(EdgeSpace);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(GraphSpace other) {
+      if (other == null) {
+        return;
+      }
+      // Nested spaces are merged, not replaced. A missing one is first created empty so the merge
+      // has a target. A null in other leaves this side as it was.
+      if (other.nodeSpace_ != null) {
+        if (nodeSpace_ == null) {
+          NodeSpace = new global::JALVIZO.Gymize.Protobuf.Space();
+        }
+        NodeSpace.MergeFrom(other.NodeSpace);
+      }
+      if (other.edgeSpace_ != null) {
+        if (edgeSpace_ == null) {
+          EdgeSpace = new global::JALVIZO.Gymize.Protobuf.Space();
+        }
+        EdgeSpace.MergeFrom(other.EdgeSpace);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Runtime.CompilerServices.CompilerGenerated]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            // A repeated field 1 in the input merges into the existing NodeSpace rather than
+            // replacing it, as protobuf requires for singular message fields.
+            if (nodeSpace_ == null) {
+              NodeSpace = new global::JALVIZO.Gymize.Protobuf.Space();
+            }
+            input.ReadMessage(NodeSpace);
+            break;
+          }
+          case 18: {
+            if (edgeSpace_ == null) {
+              EdgeSpace = new global::JALVIZO.Gymize.Protobuf.Space();
+            }
+            input.ReadMessage(EdgeSpace);
+            break;
+          }
+        }
+      }
+    }
+  }
+}
+#endregion Designer generated code
