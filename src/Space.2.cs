@@ -27,9 +27,9 @@ namespace JALVIZO.Gymize.Protobuf {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)] public static pbr::MessageDescriptor Descriptor {
-      // Index 4 follows the order of message declarations in the schema file and changes if that
+      // Index 2 follows the order of message declarations in the schema file and changes if that
       // order changes.
-      get { return global::JALVIZO.Gymize.Protobuf.SpaceReflection.Descriptor.MessageTypes[4]; }
+      get { return global::JALVIZO.Gymize.Protobuf.SpaceReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -394,8 +394,8 @@ namespace JALVIZO.Gymize.Protobuf {
       }
       nvec_.Add(other.nvec_);
       charset_.Add(other.charset_);
-      dictSpace_.Add(other.dictSpace_);
-      listSpace_.Add(other.listSpace_);
+      dictSpace_.MergeFrom(other.dictSpace_);
+      listSpace_.MergeFrom(other.listSpace_);
       if (other.graphSpace_ != null) {
         // An existing GraphSpace is merged into field by field instead of being replaced.
         if (graphSpace_ == null) {

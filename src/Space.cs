@@ -7,6 +7,76 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace JALVIZO.Gymize.Protobuf {
 
+  /// <summary>Holder for reflection information generated from space.proto</summary>
+  public static partial class SpaceReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for space.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static SpaceReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CgtzcGFjZS5wcm90byLKAQoGVGVuc29yEg0KBXNoYXBlGAEgAygFEhsKCGRh",
+            "dGFUeXBlGAIgASgOMgkuRGF0YVR5cGUSEgoKZmxvYXRBcnJheRgDIAMoAhIT",
+            "Cgtkb3VibGVBcnJheRgEIAMoARIQCghpbnRBcnJheRgFIAMoERIRCglsb25n",
+            "QXJyYXkYBiADKBISGAoQdW5zaWduZWRJbnRBcnJheRgHIAMoDRIZChF1bnNp",
+            "Z25lZExvbmdBcnJheRgIIAMoBBIRCglib29sQXJyYXkYCSADKAgiQgoKR3Jh",
+            "cGhTcGFjZRIZCglub2RlU3BhY2UYASABKAsyBi5TcGFjZRIZCgllZGdlU3Bh",
+            "Y2UYAiABKAsyBi5TcGFjZSKeAwoFU3BhY2USHgoKc3BhY2VfdHlwZRgBIAEo",
+            "DjIKLlNwYWNlVHlwZRITCgtkZXNjcmlwdGlvbhgCIAEoCRINCgVzaGFwZRgD",
+            "IAMoBRIRCglkYXRhX3R5cGUYBCABKAkSCwoDbG93GAUgAygCEgwKBGhpZ2gY",
+            "BiADKAISCwoDbWluGAcgASgFEgsKA21heBgIIAEoBRIMCgRudmVjGAkgAygF",
+            "Eg8KB2NoYXJzZXQYCiADKAkSKQoKZGljdF9zcGFjZRgLIAMoCzIVLlNwYWNl",
+            "LkRpY3RTcGFjZUVudHJ5EikKCmxpc3Rfc3BhY2UYDCADKAsyFS5TcGFjZS5M",
+            "aXN0U3BhY2VFbnRyeRIgCgtncmFwaF9zcGFjZRgNIAEoCzILLkdyYXBoU3Bh",
+            "Y2UaOAoORGljdFNwYWNlRW50cnkSCwoDa2V5GAEgASgJEhUKBXZhbHVlGAIg",
+            "ASgLMgYuU3BhY2U6AjgBGjgKDkxpc3RTcGFjZUVudHJ5EgsKA2tleRgBIAEo",
+            "BRIVCgV2YWx1ZRgCIAEoCzIGLlNwYWNlOgI4ASpjCghEYXRhVHlwZRIJCgVG",
+            "TE9BVBAAEgoKBkRPVUJMRRABEgcKA0lOVBACEggKBExPTkcQAxIQCgxVTlNJ",
+            "R05FRF9JTlQQBBIRCg1VTlNJR05FRF9MT05HEAUSCAoEQk9PTBAGKnIKCVNw",
+            "YWNlVHlwZRIHCgNCT1gQABIMCghESVNDUkVURRABEhAKDE1VTFRJX0JJTkFS",
+            "WRACEhIKDk1VTFRJX0RJU0NSRVRFEAMSCAoEVEVYVBAEEggKBERJQ1QQBRIJ",
+            "CgVUVVBMRRAGEgkKBUdSQVBIEAdCGqoCF0pBTFZJWk8uR3ltaXplLlByb3Rv",
+            "YnVmYgZwcm90bzM="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::JALVIZO.Gymize.Protobuf.DataType), typeof(global::JALVIZO.Gymize.Protobuf.SpaceType), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::JALVIZO.Gymize.Protobuf.Tensor), global::JALVIZO.Gymize.Protobuf.Tensor.Parser, new[]{ "Shape", "DataType", "FloatArray", "DoubleArray", "IntArray", "LongArray", "UnsignedIntArray", "UnsignedLongArray", "BoolArray" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::JALVIZO.Gymize.Protobuf.GraphSpace), global::JALVIZO.Gymize.Protobuf.GraphSpace.Parser, new[]{ "NodeSpace", "EdgeSpace" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::JALVIZO.Gymize.Protobuf.Space), global::JALVIZO.Gymize.Protobuf.Space.Parser, new[]{ "SpaceType", "Description", "Shape", "DataType", "Low", "High", "Min", "Max", "Nvec", "Charset", "DictSpace", "ListSpace", "GraphSpace" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, })
+          }));
+    }
+    #endregion
+
+  }
+  #region Enums
+  public enum DataType {
+    [pbr::OriginalName("FLOAT")] Float = 0,
+    [pbr::OriginalName("DOUBLE")] Double = 1,
+    [pbr::OriginalName("INT")] Int = 2,
+    [pbr::OriginalName("LONG")] Long = 3,
+    [pbr::OriginalName("UNSIGNED_INT")] UnsignedInt = 4,
+    [pbr::OriginalName("UNSIGNED_LONG")] UnsignedLong = 5,
+    [pbr::OriginalName("BOOL")] Bool = 6,
+  }
+
+  public enum SpaceType {
+    [pbr::OriginalName("BOX")] Box = 0,
+    [pbr::OriginalName("DISCRETE")] Discrete = 1,
+    [pbr::OriginalName("MULTI_BINARY")] MultiBinary = 2,
+    [pbr::OriginalName("MULTI_DISCRETE")] MultiDiscrete = 3,
+    [pbr::OriginalName("TEXT")] Text = 4,
+    [pbr::OriginalName("DICT")] Dict = 5,
+    [pbr::OriginalName("TUPLE")] Tuple = 6,
+    [pbr::OriginalName("GRAPH")] Graph = 7,
+  }
+
+  #endregion
+
   /// <summary>
   /// A Tensor message containing flattened n-dimensional arrays of a specified datatype
   /// </summary>
